@@ -3,6 +3,7 @@ using UnityEngine;
 
 [Serializable]
 public partial class ScrollUV : MonoBehaviour {
+    public float scrollSpeed_X, scrollSpeed_Y;
     public ScrollUV() {
         scrollSpeed_X = 0.5F;
         scrollSpeed_Y = 0.5F;

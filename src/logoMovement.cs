@@ -5,6 +5,7 @@ using UnityEngine;
 
 [Serializable]
 public partial class logoMovement : MonoBehaviour {
+    public Vector3 pointB;
     public logoMovement() {
     }
     public IEnumerator Start() {
