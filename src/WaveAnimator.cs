@@ -12,7 +12,7 @@ public class WaveAnimator : MonoBehaviour {
         float speed = v3_pos.w;
         v3_pos.x += (Time.deltaTime*0.1f)*speed*UnityEngine.Random.value;
         v3_pos.y -= (Time.deltaTime*0.1f)*speed*UnityEngine.Random.value;
-        GetComponent<Renderer>().material.SetVector("_WaveAndDistance", new Vector4(v3_pos.x, v3_pos.y, v3_pos.z, v3_pos.w));
+        GetComponent<Renderer>().material.SetVector("_WaveAndDistance", v3_pos);
     }
     public void Main() {
     }
